@@ -1,0 +1,8 @@
+namespace EvsaVik.classes
+{
+    public class Result
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,108 @@
+namespace Belrano
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Net;
+
+    using Android.App;
+    using Android.Graphics;
+    using Android.Views;
+    using Android.Widget;
+
+    using Java.Lang;
+
+    using UrlImageViewHelper;
+
+    public class VideoItemAdapter : BaseAdapter
+    {
+        Activity context;
+        private List<Video> _list;
+        private clsLogic objLogic;
+        private string _gesturehead = "";
+        public VideoItemAdapter(Activity context, List<Video> objects)
+        {
+            this.context = context;
+            this._list = objects;
+        }
+
+        public override int Count
+        {
+            get { return this._list.Count; }
+        }
+
+        public override Java.Lang.Object GetItem(int position)
+        {
+            return null;
+        }
+
+        public override long GetItemId(int position)
+        {
+            return position;
+        }
+
+        public override int GetItemViewType(int position)
+        {
+            return 0;
+        }
+
+        public override int ViewTypeCount
+        {
+            get { return 3; }
+        }
+
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            this.objLogic = new clsLogic();
+            View view;
+            int type = this.GetItemViewType(position);
+            if (convertView == null)
+            {
+                if (type == 1)
+                {
+                    view = this.context.LayoutInflater.Inflate(Resource.Layout.VideoItem, null);
+                }
+                else
+                {
+                    view = this.context.LayoutInflater.Inflate(Resource.Layout.VideoItem, null);
+                }
+            }
+            else
+            {
+                view = convertView;
+            }
+
+            Video objcontent = this._list[position];
+
+            this._gesturehead = this._gesturehead + ", " + objcontent.Title;
+
+            var iamgeView = view.FindViewById<ImageView>(Resource.Id.image);
+            view.FindViewById<TextView>(Resource.Id.Title).Text = objcontent.Title;
+
+            Typeface tf_medium = Typeface.CreateFromAsset(Application.Context.Assets, "fonts/GE_Dinar_Two_Medium.otf");
+            view.FindViewById<TextView>(Resource.Id.Title).SetTypeface(tf_medium, TypefaceStyle.Normal);
+            this.objLogic.BindImages(iamgeView, objcontent.Image, position);
+
+            staticvariable.AddGustureHeading(this._gesturehead);
+            return view;
+        }
+
+        private Bitmap GetImageBitmapFromUrl(string url)
+        {
+            Bitmap imageBitmap = null;
+
+            if (url != "null")
+            {
+                using (var webClient = new WebClient())
+                {
+                    var imageBytes = webClient.DownloadData(url);
+                    if (imageBytes != null && imageBytes.Length > 0)
+                    {
+                        imageBitmap = BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
+                    }
+                }
+            }
+
+            return imageBitmap;
+        }
+    }
+}
