@@ -125,7 +125,7 @@ namespace Belrano
             _date = e.Date;
 
             archiveDate.Text = _date.ToString("d");
-            String[] strSplit = _date.ToString("d").Split('/');
+            String[] strSplit = _date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).Split('/');
             staticvariable.AddCurrentArchiveDate(strSplit[2] + strSplit[1] + strSplit[0]);
 
             BindImage(strSplit[2] + strSplit[1] + strSplit[0],archivethumb);

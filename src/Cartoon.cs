@@ -37,7 +37,7 @@ namespace Belrano
     {
         #region Initialization
         ListView cartoonlist;
-        CartoonItemAdapter adapterCartoon;
+        SearchItemAdapter adapterCartoon;
         List<clsData> listcartoon;
         clsLogic objLogic;
         Service objService;
@@ -111,7 +111,7 @@ namespace Belrano
                 // assignment below runs where views may be touched.
                 listcartoon = await GetCartoon_Service();
 
-                adapterCartoon = new CartoonItemAdapter(this, listcartoon);
+                adapterCartoon = new SearchItemAdapter(this, listcartoon);
 
                 cartoonlist.Adapter = adapterCartoon;
                 RunOnUiThread(new global::Java.Lang.Runnable(() =>

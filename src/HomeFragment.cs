@@ -53,7 +53,7 @@ namespace Belrano
                     {
                         int vcount = list.Count;
                     });
-                    var adapter = new ListItemAdapter(Activity, list);
+                    var adapter = new LatestItemAdapter(Activity, list);
                     Activity.RunOnUiThread(
                     new Java.Lang.Runnable(() =>
                     {

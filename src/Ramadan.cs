@@ -58,7 +58,7 @@ namespace Belrano
             {
                 
 
-                campaign _objwork = new campaign();
+                clsCommon _objwork = new clsCommon();
                 DataTable dtblHeading = _objwork.GetSurvey(_campid);
                 if (dtblHeading.Rows.Count > 0)
                 {

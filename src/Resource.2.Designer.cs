@@ -1278,6 +1278,9 @@ namespace Belrano {
 			// aapt resource value: 0x7f0200b2
 			public const int whatsapp = 2130837682;
 			
+			// aapt resource value: 0x7f0200bb
+			public const int imgplaceholer = 2130837691;
+			
 			static Drawable() {
 				Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}

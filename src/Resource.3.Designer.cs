@@ -6,7 +6,6 @@ namespace Belrano {
 	/// <summary>
 	///  Defines resource identifiers.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource {
 		
 		public partial class Style {

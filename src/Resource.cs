@@ -730,6 +730,96 @@ namespace Belrano {
 			
 			public const int wrap_content = 2131623997;
 			
+			public const int ButtonLogin = 2131624299;
+			
+			public const int ButtonRegiter = 2131624300;
+			
+			public const int FbButton = 2131624301;
+			
+			public const int Title = 2131624302;
+			
+			public const int TwitterButton = 2131624303;
+			
+			public const int Videosrow = 2131624304;
+			
+			public const int archiveDate = 2131624305;
+			
+			public const int archivethumb = 2131624306;
+			
+			public const int btnDate = 2131624307;
+			
+			public const int btnSelectDate = 2131624308;
+			
+			public const int cartoon = 2131624309;
+			
+			public const int contentList = 2131624310;
+			
+			public const int date = 2131624311;
+			
+			public const int editText1 = 2131624312;
+			
+			public const int imgShare = 2131624313;
+			
+			public const int imgWriterlogo = 2131624314;
+			
+			public const int imghighlight = 2131624315;
+			
+			public const int ipbutton = 2131624316;
+			
+			public const int latestItemImage = 2131624317;
+			
+			public const int listView = 2131624318;
+			
+			public const int mainHead = 2131624319;
+			
+			public const int menuList = 2131624320;
+			
+			public const int menu_item_share = 2131624321;
+			
+			public const int menu_text_decrease = 2131624322;
+			
+			public const int menu_text_increase = 2131624323;
+			
+			public const int newsDate = 2131624324;
+			
+			public const int newsDesc = 2131624325;
+			
+			public const int newsImage = 2131624326;
+			
+			public const int newsTitle = 2131624327;
+			
+			public const int privacy = 2131624328;
+			
+			public const int progress = 2131624329;
+			
+			public const int surveyList = 2131624330;
+			
+			public const int textView1 = 2131624331;
+			
+			public const int textView5 = 2131624332;
+			
+			public const int texttitle = 2131624333;
+			
+			public const int txtDate = 2131624334;
+			
+			public const int txtLatestShortIntro = 2131624335;
+			
+			public const int txtMainhead = 2131624336;
+			
+			public const int txtOptnHead = 2131624337;
+			
+			public const int txtPageTitle = 2131624338;
+			
+			public const int txtWriteritems = 2131624339;
+			
+			public const int txtWritersection = 2131624340;
+			
+			public const int txtWritertitle = 2131624341;
+			
+			public const int web_view = 2131624342;
+			
+			public const int writerName = 2131624343;
+			
 			static Id()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1180,6 +1270,40 @@ namespace Belrano {
 			// aapt resource value: 0x7f04007b
 			public const int Youtube = 2130968699;
 			
+			public const int CustomViewLayoutWriters = 2130968700;
+			
+			public const int Latesttemplate = 2130968701;
+			
+			public const int Layoutarchive = 2130968702;
+			
+			public const int Layoutvideolist = 2130968703;
+			
+			public const int MainHeader = 2130968704;
+			
+			public const int MenuList = 2130968705;
+			
+			public const int Pagetitlelayout = 2130968706;
+			
+			public const int RamadanListItem = 2130968707;
+			
+			public const int Ramadanlayout = 2130968708;
+			
+			public const int VideoItem = 2130968709;
+			
+			public const int Videostatic = 2130968710;
+			
+			public const int WriterItem = 2130968711;
+			
+			public const int activity_cartoon = 2130968712;
+			
+			public const int header_main = 2130968713;
+			
+			public const int listdetailstory = 2130968714;
+			
+			public const int pdfLayout = 2130968715;
+			
+			public const int simpleListLayout = 2130968716;
+			
 			static Layout()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1201,6 +1325,8 @@ namespace Belrano {
 			
 			// aapt resource value: 0x7f120003
 			public const int navigation = 2131886083;
+			
+			public const int menu = 2131886084;
 			
 			static Menu()
 			{
@@ -1280,6 +1406,8 @@ namespace Belrano {
 			
 			public const int status_bar_notification_info_overflow = 2131427400;
 
+			public const int lblMainVideos = 2131427455;
+			
 			static String()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

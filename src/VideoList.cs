@@ -19,7 +19,6 @@ using System.Collections.Generic;
 using Android.Support.V7.Widget;
 using PullToRefresharp.Android.Widget;
 using static Android.Widget.AdapterView;
-using Belrano.Resources.Helpers;
 using Android.Support.Design.Widget;
 
 namespace Belrano
