@@ -124,7 +124,7 @@ namespace Belrano
 
             _date = e.Date;
 
-            archiveDate.Text = _date.ToString("d");
+            archiveDate.Text = _date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
             String[] strSplit = _date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).Split('/');
             staticvariable.AddCurrentArchiveDate(strSplit[2] + strSplit[1] + strSplit[0]);
 
