@@ -5,8 +5,8 @@
 # Usage: bash start.sh [Activity [key=value ...]]
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build Belrano.sln -nologo -v q -clp:ErrorsOnly >&2
 mkdir -p "${BELRANO_HOME:=$PWD/.home}"
+dotnet build Belrano.sln -nologo -v q >"$BELRANO_HOME/build.log" 2>&1 || { cat "$BELRANO_HOME/build.log" >&2; exit 1; }
 coproc BACKEND { exec mono stubs/Backend/bin/Debug/net48/Backend.exe 0 2>>"$BELRANO_HOME/backend.log"; }
 trap 'kill "$BACKEND_PID" 2>/dev/null || true' EXIT
 read -r line <&"${BACKEND[0]}"
