@@ -37,7 +37,9 @@ namespace Belrano
         /// </summary>
         public List<SurveyOPt> ListSurvey(DataTable options, string surveyId, string hashtag, string promoNo)
         {
-            DataTable login = new LocalDB().GetLoginDetails();
+            LocalDB db = new LocalDB();
+            db.CreateTable();
+            DataTable login = db.GetLoginDetails();
             string userId = login.Rows.Count > 0 ? login.Rows[0]["userid"].ToString() : "0";
             List<SurveyOPt> list = new List<SurveyOPt>();
             foreach (DataRow row in options.Rows)
