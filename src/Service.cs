@@ -77,6 +77,7 @@ namespace Belrano
             HttpWebResponse response;
             response = (HttpWebResponse)request.GetResponse();
             var statusCode = response.StatusCode;
+            response.Close();
         }
 
         public DataTable GetActiveProducts()
@@ -414,6 +415,7 @@ namespace Belrano
                 XmlDocument doc = new XmlDocument();
                 XmlReader rdr = new XmlTextReader(response.GetResponseStream()) { DtdProcessing = DtdProcessing.Ignore };
                 doc.Load(rdr);
+                rdr.Close();
 
                 CurrentDate = doc.InnerText.Trim();
 
@@ -474,6 +476,7 @@ namespace Belrano
                 XmlDocument doc = new XmlDocument();
                 XmlReader rdr = new XmlTextReader(response.GetResponseStream()) { DtdProcessing = DtdProcessing.Ignore };
                 doc.Load(rdr);
+                rdr.Close();
                 Points = doc.InnerText.Trim();
             }
             return Points;
@@ -491,6 +494,7 @@ namespace Belrano
                 XmlDocument doc = new XmlDocument();
                 XmlReader rdr = new XmlTextReader(response.GetResponseStream()) { DtdProcessing = DtdProcessing.Ignore };
                 doc.Load(rdr);
+                rdr.Close();
                 if (doc.InnerText != "0")
                 {
                     result = true;
@@ -515,6 +519,7 @@ namespace Belrano
                 XmlDocument doc = new XmlDocument();
                 XmlReader rdr = new XmlTextReader(response.GetResponseStream()) { DtdProcessing = DtdProcessing.Ignore };
                 doc.Load(rdr);
+                rdr.Close();
 
                 CurrentDate = doc.InnerText.Trim();
             }
@@ -534,6 +539,7 @@ namespace Belrano
                 XmlDocument doc = new XmlDocument();
                 XmlReader rdr = new XmlTextReader(response.GetResponseStream()) { DtdProcessing = DtdProcessing.Ignore };
                 doc.Load(rdr);
+                rdr.Close();
                 if (doc.InnerText != "0")
                 {
                     result = true;
@@ -554,6 +560,7 @@ namespace Belrano
             HttpWebResponse response;
             response = (HttpWebResponse)request.GetResponse();
             var statusCode = response.StatusCode;
+            response.Close();
         }
 
         public void UpdateViewCountBonus(string Campaignid)
@@ -632,6 +639,7 @@ namespace Belrano
                 XmlDocument doc = new XmlDocument();
                 XmlReader rdr = new XmlTextReader(response.GetResponseStream()) { DtdProcessing = DtdProcessing.Ignore };
                 doc.Load(rdr);
+                rdr.Close();
                 status = doc.InnerText.Trim();
             }
             return status;
@@ -697,6 +705,7 @@ namespace Belrano
                 XmlDocument doc = new XmlDocument();
                 XmlReader rdr = new XmlTextReader(response.GetResponseStream()) { DtdProcessing = DtdProcessing.Ignore };
                 doc.Load(rdr);
+                rdr.Close();
                 Count = doc.InnerText.Trim();
             }
             return Count;
@@ -714,6 +723,7 @@ namespace Belrano
                 XmlDocument doc = new XmlDocument();
                 XmlReader rdr = new XmlTextReader(response.GetResponseStream()) { DtdProcessing = DtdProcessing.Ignore };
                 doc.Load(rdr);
+                rdr.Close();
                 Count = doc.InnerText.Trim();
             }
             return Count;

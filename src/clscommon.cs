@@ -147,6 +147,7 @@ namespace Belrano
                 XmlDocument xmlDoc = new XmlDocument();
                 XmlReader reader = new XmlTextReader(response.GetResponseStream()) { DtdProcessing = DtdProcessing.Prohibit };
                 xmlDoc.Load(reader);
+                reader.Close();
                 strresult = xmlDoc.InnerText.Trim();
 
             }
@@ -168,6 +169,7 @@ namespace Belrano
                 XmlDocument xmlDoc = new XmlDocument();
                 XmlReader reader = new XmlTextReader(response.GetResponseStream()) { DtdProcessing = DtdProcessing.Prohibit };
                 xmlDoc.Load(reader);
+                reader.Close();
                 strresult = xmlDoc.InnerText.Trim();
 
             }

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using Android.App;
 using Android.Content;
@@ -15,7 +16,7 @@ using Xunit;
 
 namespace Belrano.Tests
 {
-    /// <summary>Jobs 17 to 21 against the backend stand-in. Service.cs leaves some responses open (10 connections per proxy): keep under that per test.</summary>
+    /// <summary>Jobs 17 to 21 against the backend stand-in.</summary>
     public class DataTests
     {
         static readonly string NL = Environment.NewLine;
@@ -176,16 +177,8 @@ namespace Belrano.Tests
 
                 common.ClearLogin();
                 Assert.False(common.IsexistLogin());
-            }
-        }
 
-        /// <summary>A bonus runs while its campaign runs and counts views; the adapters' play image shows only then.</summary>
-        [Fact]
-        public void BonusRunsWhileItsCampaignRunsAndCountsViews()
-        {
-            using (new Phone())
-            {
-                var svc = new Service();
+                // A bonus runs while its campaign runs and counts views; the adapters' play image shows only then.
                 Assert.Equal((true, false), (svc.IsCampaignFirst("5"), svc.IsCampaignFirst("6")));
                 Assert.Equal(("1", "0"), (svc.IsCampaignValid("5"), svc.IsCampaignValid("6")));
                 Assert.Equal("1,0", svc.GetBonusStatus("102"));
@@ -200,6 +193,38 @@ namespace Belrano.Tests
                 adapter.GetMethod("AddPlayImage").Invoke(list, new object[] { "105", ended });
                 Assert.True(SpinWait.SpinUntil(() => running.Visibility != ViewStates.Gone && ended.Visibility != ViewStates.Gone, 10000));
                 Assert.Equal((ViewStates.Visible, ViewStates.Invisible), (running.Visibility, ended.Visibility));
+            }
+        }
+
+        /// <summary>Each call closes its response: twice as many calls as the device's connection limit still answer.</summary>
+        [Fact]
+        public async Task EachCallGivesItsConnectionBack()
+        {
+            using (new Phone())
+            {
+                var svc = new Service();
+                var common = new clsCommon();
+                var calls = new Dictionary<string, Action>
+                {
+                    ["InsertDeviceToken"] = () => svc.InsertDeviceToken("token-a"),
+                    ["GetCurrentDateWeb"] = () => svc.GetCurrentDateWeb(),
+                    ["GetPoints"] = () => svc.GetPoints("5"),
+                    ["IsCampaignFirst"] = () => svc.IsCampaignFirst("5"),
+                    ["IsCampaignValid"] = () => svc.IsCampaignValid("5"),
+                    ["IsClaimedBfore"] = () => svc.IsClaimedBfore("1001", "5"),
+                    ["InsertUserPoints"] = () => svc.InsertUserPoints("1001", "5", "10"),
+                    ["GetBonusStatus"] = () => svc.GetBonusStatus("102"),
+                    ["GetCartoonCount"] = () => svc.GetCartoonCount(),
+                    ["UpdateLastLoginMob"] = () => svc.UpdateLastLoginMob("1001"),
+                    ["InsertUserSurvey"] = () => common.InsertUserSurvey("1001", "5", "51", "2"),
+                    ["GetTotalPoints"] = () => common.GetTotalPoints("1001"),
+                };
+                int times = 2 * ServicePointManager.DefaultConnectionLimit;
+                foreach (var call in calls)
+                {
+                    Task run = Task.Run(() => { for (int i = 0; i < times; i++) call.Value(); });
+                    Assert.True(await Task.WhenAny(run, Task.Delay(20000)) == run, call.Key + " keeps its connections");
+                }
             }
         }
 
