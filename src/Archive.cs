@@ -17,6 +17,7 @@ using Android.Telecom;
 using Android.Support.V4.Widget;
 using Android.Provider;
 using Android.Support.V7.Widget;
+using Android.Support.V4.Content;
 
 namespace Belrano
 {
@@ -141,8 +142,9 @@ namespace Belrano
             String path = this.GetFileStreamPath(fileName).Path;
             if (System.IO.File.Exists(path))
             {
-                Android.Net.Uri uri = Android.Net.Uri.Parse("file://" + path);
+                Android.Net.Uri uri = FileProvider.GetUriForFile(this, PackageName + ".provider", new Java.IO.File(path));
                 Intent intent = new Intent(Intent.ActionView);
+                intent.AddFlags(ActivityFlags.GrantReadUriPermission);
                 intent.SetDataAndType(uri, "application/pdf");
                 RunOnUiThread(() =>
                 {
@@ -155,17 +157,26 @@ namespace Belrano
             {
                 wc.DownloadDataCompleted += (s, e) =>
                 {
-
+                    if (e.Error != null || e.Cancelled)
+                    {
+                        RunOnUiThread(() =>
+                        {
+                            progress.Visibility = ViewStates.Invisible;
+                        });
+                        imageTouch = 0;
+                        return;
+                    }
                     var bytes = e.Result; // get the downloaded data
                     string doc = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal); // get the downloads folder and the path to the file
                     String savedFileName = "Belrano" + staticvariable.CurrentArchiveDate + ".pdf";
                     string localFilename = System.IO.Path.Combine(doc, savedFileName);
-                    System.IO.Stream localWriteStream = OpenFileOutput(savedFileName, FileCreationMode.WorldReadable);
+                    System.IO.Stream localWriteStream = OpenFileOutput(savedFileName, FileCreationMode.Private);
 
                     localWriteStream.Write(bytes, 0, bytes.GetLength(0));
                     localWriteStream.Close();
-                    Android.Net.Uri uri = Android.Net.Uri.Parse("file://" + this.GetFileStreamPath(savedFileName));
+                    Android.Net.Uri uri = FileProvider.GetUriForFile(this, PackageName + ".provider", this.GetFileStreamPath(savedFileName));
                     Intent intent = new Intent(Intent.ActionView);
+                    intent.AddFlags(ActivityFlags.GrantReadUriPermission);
                     intent.SetDataAndType(uri, "application/pdf");
                     RunOnUiThread(() =>
                     {

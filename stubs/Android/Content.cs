@@ -1,6 +1,6 @@
 // Stands in for Android.Content (Context, Intent, shared preferences), Android.Content.PM
 // (PackageManager and the share apps it lists), Android.Content.Res (assets, string resources)
-// and Android.OS.Bundle.
+// and Android.OS (Bundle, FileUriExposedException).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,7 +25,10 @@ namespace Android.Content
 
         public Java.IO.File GetFileStreamPath(string name) => new Java.IO.File(System.IO.Path.Combine(Device.Current.FilesDir, name));
 
-        public Stream OpenFileOutput(string name, FileCreationMode mode) => new FileStream(GetFileStreamPath(name).Path, FileMode.Create);
+        // MODE_WORLD_READABLE is refused, as on Android 7 and later.
+        public Stream OpenFileOutput(string name, FileCreationMode mode) => mode == FileCreationMode.WorldReadable
+            ? throw new Java.Lang.SecurityException("MODE_WORLD_READABLE no longer supported")
+            : new FileStream(GetFileStreamPath(name).Path, FileMode.Create);
 
         public PackageManager PackageManager => new PackageManager();
         public string PackageName => Device.Current.PackageName;
@@ -179,6 +182,11 @@ namespace Android.Content.Res
 
 namespace Android.OS
 {
+    public class FileUriExposedException : Java.Lang.RuntimeException
+    {
+        public FileUriExposedException(string message) : base(message) { }
+    }
+
     public class Bundle : Java.Lang.Object
     {
         internal readonly Dictionary<string, object> Items = new Dictionary<string, object>();

@@ -200,7 +200,14 @@ namespace DeviceStandIn
 
         internal void StartActivity(Activity caller, Intent intent, int requestCode)
         {
-            if (intent.Component == null) { Outside.Add(intent); return; }
+            if (intent.Component == null)
+            {
+                // As on Android 7 and later (the manifest targets 28): a file:// URI may not leave the app.
+                if (intent.Data != null && intent.Data.ToString().StartsWith("file://"))
+                    throw new Android.OS.FileUriExposedException(intent.Data + " exposed beyond app through Intent.getData()");
+                Outside.Add(intent);
+                return;
+            }
             var below = Top;
             var activity = (Activity)Activator.CreateInstance(intent.Component);
             activity.Intent = intent;
@@ -335,7 +342,7 @@ namespace DeviceStandIn
                 case VideoView video:
                     return " uri=" + video.VideoUri + (video.IsPrepared ? " prepared" : "") + (video.IsPlaying ? " playing" : "");
                 case ProgressBar p: return p.Progress > 0 ? " " + p.Progress + "%" : "";
-                case ListView l: return " rows=" + (l.Children.Count() - l.HeaderViewsCount);
+                case ListView l: return " rows=" + (l.Children.Count() - l.HeaderViewsCount) + (l is PullToRefresharp.Android.Widget.ListView pulled && pulled.IsRefreshing ? " refreshing" : "");
                 default: return "";
             }
         }

@@ -25,6 +25,11 @@ namespace Java.Lang
     {
         public IllegalArgumentException(string message) : base(message) { }
     }
+
+    public class SecurityException : RuntimeException
+    {
+        public SecurityException(string message) : base(message) { }
+    }
 }
 
 namespace Java.IO

@@ -264,13 +264,17 @@ namespace Android.Support.V4.App
 
     public class FragmentManager : Java.Lang.Object
     {
+        readonly Dictionary<int, Fragment> shown = new Dictionary<int, Fragment>();
         internal FragmentManager(FragmentActivity activity) { Activity = activity; }
         internal FragmentActivity Activity { get; }
         public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
 
-        // Puts the fragment's view in the container in place of what was there.
+        // Puts the fragment's view in the container in place of what was there; the fragment
+        // replaced is detached (its Activity null), as on Android.
         internal void Put(int containerViewId, Fragment fragment)
         {
+            if (shown.TryGetValue(containerViewId, out var old)) old.Activity = null;
+            shown[containerViewId] = fragment;
             var container = Activity.FindViewById(containerViewId) as ViewGroup
                 ?? throw new Java.Lang.IllegalArgumentException("No view found for id " + containerViewId + " for fragment " + fragment.GetType().Name);
             fragment.Activity = Activity;

@@ -96,10 +96,12 @@ namespace Backend
         {
             lock (gate)
             {
+                // A route's argument is the one path segment after it (a service URI template
+                // "Name/{value}"); a trailing slash or anything after that segment is not part of it.
                 var segs = uri.AbsolutePath.TrimStart('/').Split('/');
                 for (int n = 1; n <= 3 && n <= segs.Length; n++)
                     if (routes.TryGetValue(uri.Authority + "/" + string.Join("/", segs.Take(n)), out var f))
-                        return f(Uri.UnescapeDataString(string.Join("/", segs.Skip(n))), body);
+                        return f(Uri.UnescapeDataString(segs.Length > n ? segs[n] : ""), body);
                 string key = Key(uri.ToString());
                 var picture = Pictures().FirstOrDefault(p => Key(p) == key);
                 if (picture != null) return Bin("image/jpeg", Blobs.Jpeg(picture));

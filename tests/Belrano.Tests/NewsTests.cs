@@ -152,7 +152,8 @@ namespace Belrano.Tests
             }
         }
 
-        /// <summary>The archive shows the current news date's edition (dd/MM/yyyy) and the picked day's, whose PDF it saves and opens.</summary>
+        /// <summary>The archive shows the current news date's edition (dd/MM/yyyy) and the picked day's, whose PDF it saves privately and opens
+        /// through the FileProvider; a day whose PDF fails to download neither crashes the screen nor blocks the next tap.</summary>
         [Fact]
         public void ArchiveShowsPickedDayAndOpensItsPdf()
         {
@@ -168,6 +169,12 @@ namespace Belrano.Tests
                     Assert.Equal(Page("20261217"), phone.View<ImageView>("archivethumb").Url);
                     phone.Do("tap btnDate");
                     Assert.IsType<Android.App.DatePickerDialog>(phone.Device.Dialogs.Single());
+                    phone.Do("date 2026-12-11");
+                    phone.Do("tap archivethumb");
+                    Assert.Empty(phone.Device.Outside);
+                    Assert.DoesNotContain(phone.Device.Log, l => l.StartsWith("FATAL"));
+                    Assert.Equal(Android.Views.ViewStates.Invisible, phone.View<ProgressBar>("progress").Visibility);
+                    phone.Do("tap btnDate");
                     phone.Do("date 2026-12-10");
                     Assert.Equal("10/12/2026", phone.Text("archiveDate"));
                     Assert.Equal(Page("20261210"), phone.View<ImageView>("archivethumb").Url);
@@ -177,7 +184,8 @@ namespace Belrano.Tests
                     var pdf = phone.Device.Outside.Single();
                     Assert.Equal(Intent.ActionView, pdf.Action);
                     Assert.Equal("application/pdf", pdf.Type);
-                    Assert.Equal("file://" + file, pdf.Data.ToString());
+                    Assert.Equal("content://com.belrano.app.provider/files/Belrano20261210.pdf", pdf.Data.ToString());
+                    Assert.Equal(ActivityFlags.GrantReadUriPermission, pdf.Flags);
                     Assert.Contains("Edition 20261210", File.ReadAllText(file));
                 }
             }
