@@ -43,24 +43,30 @@ namespace Belrano
         }
         protected async void BindNews()
         {
+            var activity = Activity;
             await Task.Run(() =>
             {
-                if (objLogic.DetectNetwork(this.Activity) == true)
+                if (objLogic.DetectNetwork(activity) == true)
                 {
                     ServiceAPI vservice = new ServiceAPI();
-                    list = vservice.GetMainHeadlines();
-                    Activity.RunOnUiThread(() =>
+                    List<Article> items = vservice.GetMainHeadlines();
+                    activity.RunOnUiThread(() =>
                     {
-                        int vcount = list.Count;
+                        int vcount = items.Count;
                     });
-                    var adapter = new LatestItemAdapter(Activity, list);
-                    Activity.RunOnUiThread(
+                    var adapter = new LatestItemAdapter(activity, items);
+                    activity.RunOnUiThread(
                     new Java.Lang.Runnable(() =>
                     {
+                        list = items;
                         _listview.Adapter = adapter;
                         adapter.NotifyDataSetChanged();
                         _listview.OnRefreshCompleted();
                     }));
+                }
+                else
+                {
+                    activity.RunOnUiThread(() => _listview.OnRefreshCompleted());
                 }
             });
         }

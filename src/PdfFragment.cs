@@ -32,13 +32,14 @@ namespace Belrano
         int imageTouch;
         protected async void BindPdf(string Date)
         {
+            var activity = Activity;
             await Task.Run(() =>
             {
-                if (objLogic.DetectNetwork(this.Activity) == true)
+                if (objLogic.DetectNetwork(activity) == true)
                 {
                     ServiceAPI vservice = new ServiceAPI();
                     _item = vservice.GetPdfBydate(Date);
-                    Activity.RunOnUiThread(() =>
+                    activity.RunOnUiThread(() =>
                     {
                         if (_item != null)
                         {

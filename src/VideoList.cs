@@ -57,6 +57,10 @@ namespace Belrano
                 })));
                 contentList.OnRefreshCompleted();
             }
+            else
+            {
+                contentList.OnRefreshCompleted();
+            }
         }
         private void LatestNewsBind()
         {

@@ -48,7 +48,10 @@ namespace Belrano
                 this.RunOnUiThread(() => this.adapterContent.NotifyDataSetChanged());
                 this.contentList.OnRefreshCompleted();
             }
-
+            else
+            {
+                this.contentList.OnRefreshCompleted();
+            }
         }
 
         private void BindWriter()

@@ -72,6 +72,7 @@ namespace Belrano.Tests
                 Assert.Equal(2, requests.ToString().Split('\n').Count(l => l.Contains("GetAllVideos")));
                 Assert.Equal(3, list.Rows.Count);
                 Assert.False(list.IsRefreshing);
+                phone.PullOffline("contentList");
 
                 List<string> whileLoading = null;
                 list.ItemClick += (s, e) => whileLoading = phone.Device.Dialogs.Where(d => d.IsShowing).Select(d => d.Message)
@@ -135,6 +136,7 @@ namespace Belrano.Tests
                 Assert.Equal("منى خليل", Row(list, 0, Resource.Id.txtWritersection));
                 Assert.Equal("http://images.newsdesk.example/writers/8.jpg", Picture(list, 0, Resource.Id.imgWriterlogo));
                 Assert.Equal("الاقتصاد بين الواقع والطموح", Row(list, 1, Resource.Id.txtWritertitle));
+                phone.PullOffline("menuList");
                 phone.Do("item menuList 1");
                 Assert.IsType<WriterDetails>(phone.Device.Top);
                 Assert.Equal("Reading in the age of screens", phone.Text("newsTitle"));

@@ -34,6 +34,7 @@ namespace Belrano.Tests
                 Assert.Equal(1, Requests(log, "/GetMainHeadlines/"));
                 Assert.False(list.IsRefreshing);
                 Assert.Equal(5, phone.View<PullList>("listView").Rows.Count);
+                phone.PullOffline("listView");
             }
         }
 
@@ -63,6 +64,7 @@ namespace Belrano.Tests
                 var rows = phone.View<PullList>("listView").Rows;
                 Assert.Equal(new[] { "عاجل: مجلس الوزراء يقر الموازنة العامة", "المنتخب يتأهل إلى نهائي البطولة", "Stock market closes higher", "افتتاح مركز صحي جديد في المدينة" },
                     rows.Select(Title));
+                phone.PullOffline("listView");
                 phone.Do("item listView 3");
                 Assert.Equal("افتتاح مركز صحي جديد في المدينة", phone.Text("NewsDetails_txtHead"));
             }
@@ -78,6 +80,7 @@ namespace Belrano.Tests
                 Assert.Contains("menu: Home | Latest | PDF | Archive | Cartoons | Videos | Writers | Login | محليات | رياضة | اقتصاد\n", phone.Device.Screen());
                 var rows = phone.View<PullList>("listView").Rows;
                 Assert.Equal(new[] { "المنتخب يتأهل إلى نهائي البطولة", "City marathon draws record crowd", "نادي الشباب يعين مدربا جديدا" }, rows.Select(Title));
+                phone.PullOffline("listView");
                 phone.Do("item listView 2");
                 Assert.Equal("نادي الشباب يعين مدربا جديدا", phone.Text("NewsDetails_txtHead"));
                 Assert.Equal("أعلن نادي الشباب تعيين مدرب جديد للفريق الأول.", phone.Text("NewsDetails_txtDescr"));
@@ -102,6 +105,35 @@ namespace Belrano.Tests
                 phone.Do("pull listView");
                 Assert.Equal(4, phone.View<PullList>("listView").Rows.Count);
             }
+        }
+
+        /// <summary>Holds the backend's replies until opened (the backend logs a request before it replies).</summary>
+        sealed class HeldReplies : TextWriter
+        {
+            public readonly ManualResetEventSlim Open = new ManualResetEventSlim();
+            public override System.Text.Encoding Encoding => System.Text.Encoding.UTF8;
+            public override void WriteLine(string value) => Open.Wait();
+        }
+
+        /// <summary>Headlines, a section and the PDF edition, left for another screen while they load: the load ends without a crash.</summary>
+        [Fact]
+        public void LeavingAScreenWhileItLoadsDoesNotCrash()
+        {
+            foreach (string screen in new[] { "Home", "رياضة", "PDF" })
+                using (var phone = new Phone().Launch())
+                {
+                    phone.Do("menu Latest");
+                    var held = new HeldReplies();
+                    phone.Backend.Log = held;
+                    phone.Device.IdleTimeout = System.TimeSpan.FromSeconds(1);
+                    phone.Do("menu " + screen);
+                    phone.Do("menu Latest");
+                    held.Open.Set();
+                    phone.Device.IdleTimeout = System.TimeSpan.FromSeconds(20);
+                    phone.Device.RunUntilIdle();
+                    Assert.DoesNotContain(phone.Device.Log, l => l.StartsWith("FATAL"));
+                    Assert.Equal(4, phone.View<PullList>("listView").Rows.Count);
+                }
         }
     }
 

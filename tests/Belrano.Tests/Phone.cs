@@ -58,6 +58,15 @@ namespace Belrano.Tests
 
         public string Text(string id) => View<Android.Widget.TextView>(id).Text;
 
+        /// <summary>Pulls the list to refresh with the network off: the refresh must end all the same.</summary>
+        public void PullOffline(string id)
+        {
+            Do("network off");
+            Do("pull " + id);
+            Assert.False(View<PullToRefresharp.Android.Widget.ListView>(id).IsRefreshing, id + " still refreshing after a pull with the network off");
+            Do("network on");
+        }
+
         public void Do(string command)
         {
             string screen = Device.Do(command);
