@@ -22,7 +22,7 @@ namespace Belrano
             base.OnCreate(bundle);
             this.SetContentView(Resource.Layout.Videostatic);
 
-            this._param = this.Intent.GetStringExtra("param") ?? "0";
+            this._param = this.Intent.GetStringExtra("param") ?? "0,0,0";
             var command = this._param.Split(',');
             this._isyoutube = command[1].ToString();
             this._campid = command[2].ToString();

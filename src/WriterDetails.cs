@@ -45,6 +45,7 @@ namespace Belrano
         private const int ShakeDetectionTimeLapse = 200;
         private const double ShakeThreshold = 1200d;
         private int shakeFlag;
+        private ShareActionProvider shareActionProvider;
 
         public TextToSpeech SpeechText { get; set; }
 
@@ -142,6 +143,8 @@ namespace Belrano
         {
             this._item = this.listWriter[e.Position];
             this.UpdateContent(this._item);
+            this.BindImage(this.newsImg);
+            this.shareActionProvider?.SetShareIntent(this.CreateIntent());
         }
 
         public void BindImage(ImageView NewsImage)
@@ -159,6 +162,7 @@ namespace Belrano
 
             // Fetch and store ShareActionProvider
             ShareActionProvider share_action_provider = (ShareActionProvider)item.ActionProvider;
+            this.shareActionProvider = share_action_provider;
 
             // Return true to display menu
             share_action_provider.SetShareIntent(this.CreateIntent());

@@ -45,6 +45,7 @@ namespace Belrano
             {
                 DataTable dt = new DataTable();
                 dt = objds.Tables["news"];
+                iCount_News = Math.Min(iCount_News, dt.Rows.Count);
                 string imageName = objds.Tables["news1"].Rows[0]["imagename"].ToString();
                 int rowcount = dt.Rows.Count;
                 if (imageName != "0")
@@ -441,16 +442,21 @@ namespace Belrano
             {
                 sServicePath = dt1.Rows[0][0].ToString();
             }
-            if (dt.Rows.Count > 0)
+            int row = 0;
+            while (row < dt.Rows.Count && dt.Rows[row]["articleid"].ToString() != NewsId)
+            {
+                row++;
+            }
+            if (row < dt.Rows.Count)
             {
 
-                string image = sServicePath.Replace("[id]", dt.Rows[0]["articleid"].ToString()).Replace("[img]", dt.Rows[0]["articleimage"].ToString());
-                string title = HtmlToPlainText(dt.Rows[0]["title"].ToString());
+                string image = sServicePath.Replace("[id]", dt.Rows[row]["articleid"].ToString()).Replace("[img]", dt.Rows[row]["articleimage"].ToString());
+                string title = HtmlToPlainText(dt.Rows[row]["title"].ToString());
 
-                string description = HtmlToPlainText(dt.Rows[0]["article"].ToString());
-                string newsdate = dt.Rows[0]["publishdate"].ToString().Replace("<br>", "\n");
+                string description = HtmlToPlainText(dt.Rows[row]["article"].ToString());
+                string newsdate = dt.Rows[row]["publishdate"].ToString().Replace("<br>", "\n");
                 string section = "Latest News";
-                string newsid = dt.Rows[0]["articleid"].ToString();
+                string newsid = dt.Rows[row]["articleid"].ToString();
                 int isimage = 1;
                 string sectionid = "1";
                 string newsuid = "0";
@@ -697,6 +703,7 @@ namespace Belrano
             {
                 DataTable dt = new DataTable();
                 dt = objds.Tables["news"];
+                iCount_News = Math.Min(iCount_News, dt.Rows.Count);
                 string imageName = objds.Tables["news1"].Rows[0]["imagename"].ToString();
                 int rowcount = dt.Rows.Count;
                 if (imageName != "0")

@@ -127,6 +127,7 @@ namespace Belrano.Tests
                 Assert.Equal((2, false), (latest[0].Description.Split(new[] { NL }, 0).Length, latest[0].Description.Contains("<")));
                 clsData details = c.LatestNewsDetails_Service("101");
                 Assert.Equal((latest[0].Heading, latest[0].Description), (details.Heading, details.Description));
+                Assert.Equal((latest[2].Heading, "103"), (c.LatestNewsDetails_Service("103").Heading, c.LatestNewsDetails_Service("103").NewsID));
                 Assert.Equal("http://www.newsdesk.example/news/103", c.LatestNewsLink("103"));
 
                 Assert.Equal(new[] { "1", "2", "3", "5", "6", "7", "8", "9" }, c.RightMenu().Select(m => m.ID));
@@ -279,7 +280,7 @@ namespace Belrano.Tests
         }
 
         [Fact]
-        public void MainContentPutsThePictureRowFourth()
+        public void MainContentPutsThePictureRowFourthOrLast()
         {
             using (new Phone())
             {
@@ -289,6 +290,11 @@ namespace Belrano.Tests
             }
             using (new Phone(d => d.Descendants("mainad").Remove()))
                 Assert.Equal(new[] { "101", "102", "103", "104", "105" }, new clsContent().MainContentFromService().Select(r => r.NewsID));
+            using (new Phone(d => d.Descendants("article").Where(a => (int?)a.Attribute("main") > 2).Attributes("main").Remove()))
+            {
+                Assert.Equal(new[] { "101", "102", "0" }, new clsContent().MainContentFromService().Select(r => r.NewsID));
+                Assert.Equal(new[] { "101", "102", "0" }, new clsContent().MainContentFromServiceForBreakingNews().Select(r => r.NewsID));
+            }
         }
 
         [Fact]

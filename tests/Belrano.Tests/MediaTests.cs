@@ -118,6 +118,8 @@ namespace Belrano.Tests
                 Assert.Equal("http://media.newsdesk.example/videos/32.mp4", video.VideoUri.ToString());
                 Assert.True(video.IsPlaying);
                 Assert.Equal(ScreenOrientation.Landscape, phone.Device.Top.RequestedOrientation);
+                phone.Device.Start("Videostatic");
+                Assert.IsType<Videostatic>(phone.Device.Top);
             }
         }
 
@@ -184,12 +186,16 @@ namespace Belrano.Tests
             }
         }
 
+        /// <summary>A related article replaces the content, and share then carries its link, even from a menu made before.</summary>
         [Fact]
         public void TappingARelatedArticleReplacesTheContent()
         {
             using (var phone = OpenWriterArticle(new Phone(), 2))
             {
+                phone.Do("menu A+");
                 phone.Do("item listRelated 1");
+                phone.Do("menu Share");
+                Assert.Equal("http://www.newsdesk.example/writers/503", phone.Device.Outside.Single().GetStringExtra(Intent.ExtraText));
                 Assert.IsType<WriterDetails>(phone.Device.Top);
                 Assert.Equal("A word on public transport", phone.Text("newsTitle"));
                 Assert.Equal("2026-12-12T06:00:00", phone.Text("newsDate"));
