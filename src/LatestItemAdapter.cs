@@ -110,7 +110,7 @@ namespace Belrano
             }
             catch
             {
-
+                _Date.Text = "";
             }
             if (ImgFlg != 100)
             {

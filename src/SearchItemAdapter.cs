@@ -1,8 +1,8 @@
 /*
  * Binds a list of clsData items to rows of the listdetailstory layout, one row per item. GetView
  * reuses or inflates a row, then fills in the headline in a font loaded from the app assets, the
- * date in long form, and the image through clsLogic.BindImages. Each call also appends the
- * headline to a running string that is passed to staticvariable.AddGustureHeading. AddPlayImage is
+ * date in long form, and the image through clsLogic.BindImages. Each call also passes the
+ * headlines of all items, each after ", ", to staticvariable.AddGustureHeading. AddPlayImage is
  * a separate helper that asks Service for a status and uses it to show or hide a given image.
  */
 using System;
@@ -30,8 +30,8 @@ namespace Belrano
         List<clsData> _list;
         clsLogic objLogic;
         /// <summary>
-        /// Starts empty and grows by ", " plus a heading on every GetView call. It is never
-        /// cleared, so a row bound again after scrolling adds its heading a second time.
+        /// ", " plus the heading of each item in order, made again on every GetView call, so a
+        /// row bound again after scrolling adds nothing.
         /// </summary>
         string _gesturehead = "";
         public SearchItemAdapter(Activity context, List<clsData> objects)
@@ -113,7 +113,7 @@ namespace Belrano
             }
 
             var item = _list[position];
-            _gesturehead += ", " + item.Heading;
+            _gesturehead = string.Concat(_list.ConvertAll(x => ", " + x.Heading));
             ImageView img = view.FindViewById<ImageView>(Resource.Id.imghighlight);
 
             TextView title = view.FindViewById<TextView>(Resource.Id.title);
@@ -122,14 +122,13 @@ namespace Belrano
             title.Text = item.Heading;
             try
             {
-                // Parsed with the current culture. If NewsDate cannot be converted, the exception
-                // is swallowed and the date view keeps its previous text, which on a recycled row
-                // is the earlier item's date.
+                // Parsed with the current culture. If NewsDate cannot be converted, the date view
+                // is emptied, so a recycled row does not keep the earlier item's date.
                 DateTime d = Convert.ToDateTime(item.NewsDate);
                 date.Text = string.Format("{0:dddd, MMMM d, yyyy}", d);
 
             }
-            catch { }
+            catch { date.Text = ""; }
             // The typeface is loaded from assets again on every GetView call.
             Typeface custom_font = Typeface.CreateFromAsset(Android.App.Application.Context.Assets, "fonts/GE_Dinar_Two_Medium.otf");
             title.SetTypeface(custom_font, TypefaceStyle.Normal);

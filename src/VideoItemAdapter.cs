@@ -73,7 +73,7 @@ namespace Belrano
 
             Video objcontent = this._list[position];
 
-            this._gesturehead = this._gesturehead + ", " + objcontent.Title;
+            this._gesturehead = string.Concat(this._list.ConvertAll(x => ", " + x.Title));
 
             var iamgeView = view.FindViewById<ImageView>(Resource.Id.image);
             view.FindViewById<TextView>(Resource.Id.Title).Text = objcontent.Title;

@@ -76,7 +76,7 @@ namespace Belrano
 
             //get a reference to the full article
             var item = _list[position];
-            _gesturehead = _gesturehead + ", " + item.Title; //for gesture nav
+            _gesturehead = string.Concat(_list.ConvertAll(x => ", " + x.Title)); //for gesture nav
 
             //get a reference to the image
             ImageView _logo = view.FindViewById<ImageView>(Resource.Id.imgWriterlogo);

@@ -65,7 +65,7 @@ namespace Belrano
 
             Article objcontent = this._list[position];
 
-            this._gesturehead = this._gesturehead + ", " + objcontent.Title;
+            this._gesturehead = string.Concat(this._list.ConvertAll(x => ", " + x.Title));
             view.FindViewById<TextView>(Resource.Id.newsTitle).Text = objcontent.Title;
 
             view.FindViewById<TextView>(Resource.Id.newsDesc).Text = objcontent.Description;

@@ -22,7 +22,7 @@ namespace Belrano.Tests
             return phone;
         }
 
-        /// <summary>Job 8: the header, then the current date's cartoons, as many as MainActivity stored.</summary>
+        /// <summary>Job 8: the header, then the current date's cartoons, as many as MainActivity stored; drawn again, the headings are handed on once each.</summary>
         [Fact]
         public void CartoonsShowTheHeaderAndEachCartoonOfTheCurrentDate()
         {
@@ -35,6 +35,9 @@ namespace Belrano.Tests
                 Assert.Equal("كاريكاتير", phone.Text("title"));
                 Assert.Equal(Enumerable.Range(1, 4).Select(n => "http://www.newsdesk.example/Data/20261217/images/cartoon" + n + ".jpg"),
                     Enumerable.Range(0, list.Rows.Count).Select(i => Picture(list, i, Resource.Id.imghighlight)));
+                list.Adapter.NotifyDataSetChanged();
+                phone.Device.RunUntilIdle();
+                Assert.Equal(string.Concat(Enumerable.Range(0, list.Rows.Count).Select(i => ", " + Row(list, i, Resource.Id.title))), staticvariable.GustureHeading);
             }
         }
 
@@ -159,6 +162,7 @@ namespace Belrano.Tests
                 var related = phone.View<ListView>("listRelated");
                 Assert.Equal(new[] { "التعليم أولا", "A word on public transport" },
                     Enumerable.Range(0, related.Rows.Count).Select(i => Row(related, i, Resource.Id.newsTitle)));
+                Assert.Equal(", التعليم أولا, A word on public transport", staticvariable.GustureHeading);
                 phone.Do("menu Share");
                 var share = Assert.Single(phone.Device.Outside);
                 Assert.Equal(Intent.ActionSend, share.Action);
