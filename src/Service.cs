@@ -24,7 +24,7 @@ namespace Belrano
             string xmlInput = Username + "," + Password;
             DataTable dtNews = new DataTable();
             DataSet ds = new DataSet();
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://services.newsdesk.example/Service1.svc/EpaperLoginBonus/" + Base64Encoding(xmlInput));
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://services.newsdesk.example/Service1.svc/EpaperLoginBonus/" + System.Uri.EscapeDataString(Base64Encoding(xmlInput)));
             request.ContentType = "text/xml";
             HttpWebResponse response;
             response = (HttpWebResponse)request.GetResponse();
@@ -48,7 +48,7 @@ namespace Belrano
             string xmlInput = Username + "," + Password;
             DataTable dtNews = new DataTable();
             DataSet ds = new DataSet();
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://services.newsdesk.example/Service1.svc/EpaperLoginAndroid/" + Base64Encoding(xmlInput));
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://services.newsdesk.example/Service1.svc/EpaperLoginAndroid/" + System.Uri.EscapeDataString(Base64Encoding(xmlInput)));
             request.ContentType = "text/xml";
             HttpWebResponse response;
             response = (HttpWebResponse)request.GetResponse();
@@ -673,7 +673,7 @@ namespace Belrano
         {
             DataTable dtNews = new DataTable();
             DataSet ds = new DataSet();
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://services.newsdesk.example/Service1.svc/SearchLucene/" + SearchText);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://services.newsdesk.example/Service1.svc/SearchLucene/" + System.Uri.EscapeDataString(SearchText));
             request.ContentType = "text/xml";
             HttpWebResponse response;
             response = (HttpWebResponse)request.GetResponse();

@@ -143,19 +143,22 @@ namespace Belrano.Tests
 
         static DataTable SavedLogin() => new LocalDB().GetLoginDetails();
 
-        [Fact]
-        public void LoginSavesTheSubscriberAndRegisterOpensItsPage()
+        /// <summary>reader3's credentials encode with a "/", which must stay inside the URL's one segment.</summary>
+        [Theory]
+        [InlineData("reader1", "pass123", "1001")]
+        [InlineData("reader3", "sun?day", "1003")]
+        public void LoginSavesTheSubscriberAndRegisterOpensItsPage(string user, string password, string userId)
         {
             using (var phone = MainLogin())
             {
-                phone.Do("type mainlogin reader1");
-                phone.Do("type mainpassword pass123");
+                phone.Do("type mainlogin " + user);
+                phone.Do("type mainpassword " + password);
                 phone.Do("tap mainlogin_button");
 
                 Assert.IsType<NewLogin>(phone.Device.Top);
                 DataRow saved = SavedLogin().Rows.Cast<DataRow>().Single();
                 Assert.Equal("2099-12-31", saved["ExpDate"]);
-                Assert.Equal("1001", saved["userid"]);
+                Assert.Equal(userId, saved["userid"]);
                 Assert.True(new clsCommon().IsLoginValid());
 
                 phone.Do("tap ButtonRegiter");

@@ -158,6 +158,7 @@ namespace Belrano.Tests
                 var svc = new Service();
                 Assert.Equal(0, common.GetLoginDetailsWeb("reader1", "wrong").Rows.Count);
                 Assert.False(common.IsexistLogin());
+                Assert.Equal("1003", common.GetLoginDetailsWebforBonus("reader3", "sun?day").Rows[0]["userid"].ToString());
                 DataRow bonus = common.GetLoginDetailsWebforBonus("reader1", "pass123").Rows[0];
                 new LocalDB().InsertLogin("reader1", bonus["expdate"].ToString(), "pass123", bonus["userid"].ToString());
                 Assert.True(common.IsexistLogin());
