@@ -453,7 +453,7 @@ namespace Belrano
 
 				using (var command = conn.CreateCommand())
 				{
-					command.CommandText = "select newsid,newsuid,newsheading,newsdescription,isimage,imagename,section,category,section,newsdate from tbl_MainNews";
+					command.CommandText = "select newsid,newsuid,newsheading,newsdescription,isimage,imagename,section,category,sectionid,newsdate from tbl_MainNews";
 
 					command.CommandType = System.Data.CommandType.Text;
 					var adapter = new SqliteDataAdapter(command);

@@ -191,7 +191,7 @@ namespace Belrano
 
         public void WCFDataset(string CurrentDate)
         {
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://203.0.113.10:90/Service1.svc/data/" + "20131230");
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://203.0.113.10:90/Service1.svc/data/" + CurrentDate);
             request.ContentType = "text/xml";
             HttpWebResponse response;
             response = (HttpWebResponse)request.GetResponse();

@@ -41,10 +41,12 @@ namespace Belrano
         public async Task<HttpResponseMessage> HttpPost(string Url, StringContent Content)
         {
             
-            var client = new HttpClient { BaseAddress = new Uri(_baseaddress2)};
-            client.DefaultRequestHeaders.Accept.Clear();
-            client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
-            return await client.PostAsync(Url, Content);
+            using (var client = new HttpClient { BaseAddress = new Uri(_baseaddress2)})
+            {
+                client.DefaultRequestHeaders.Accept.Clear();
+                client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                return await client.PostAsync(Url, Content);
+            }
         }
         public List<Article> GetSectionNewsBySectionname(string Section)
         {
