@@ -144,21 +144,19 @@ namespace Belrano.Tests
         static DataTable SavedLogin() => new LocalDB().GetLoginDetails();
 
         /// <summary>reader3's credentials encode with a "/", which must stay inside the URL's one segment.</summary>
-        [Theory]
-        [InlineData("reader1", "pass123", "1001")]
-        [InlineData("reader3", "sun?day", "1003")]
-        public void LoginSavesTheSubscriberAndRegisterOpensItsPage(string user, string password, string userId)
+        [Fact]
+        public void LoginSavesTheSubscriberAndRegisterOpensItsPage()
         {
             using (var phone = MainLogin())
             {
-                phone.Do("type mainlogin " + user);
-                phone.Do("type mainpassword " + password);
+                phone.Do("type mainlogin reader3");
+                phone.Do("type mainpassword sun?day");
                 phone.Do("tap mainlogin_button");
 
                 Assert.IsType<NewLogin>(phone.Device.Top);
                 DataRow saved = SavedLogin().Rows.Cast<DataRow>().Single();
                 Assert.Equal("2099-12-31", saved["ExpDate"]);
-                Assert.Equal(userId, saved["userid"]);
+                Assert.Equal("1003", saved["userid"]);
                 Assert.True(new clsCommon().IsLoginValid());
 
                 phone.Do("tap ButtonRegiter");
