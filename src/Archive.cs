@@ -96,9 +96,9 @@ namespace Belrano
             {
                 RunOnUiThread(() =>
                 {
-                    var totalkb = Double.Parse(e.BytesReceived.ToString());
-                    var totalMB = Double.Parse(e.TotalBytesToReceive.ToString());
-                    var progressPercent = Convert.ToInt32(totalkb / totalMB * 100);
+                    var bytesReceived = Double.Parse(e.BytesReceived.ToString());
+                    var totalBytes = Double.Parse(e.TotalBytesToReceive.ToString());
+                    var progressPercent = Convert.ToInt32(bytesReceived / totalBytes * 100);
                     progress.Progress = Convert.ToInt32(progressPercent);
                 });
             }

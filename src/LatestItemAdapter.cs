@@ -55,9 +55,9 @@ namespace Belrano
         }
         public async void AddPlayImage(string NewsId, ImageView imgplay)
         {
-            string Result = (await GetStatus(NewsId)).Trim().Split(',')[0];
+            string status = (await GetStatus(NewsId)).Trim().Split(',')[0];
 
-            if (Result.ToString() != "0")
+            if (status.ToString() != "0")
             {
                 imgplay.Visibility = ViewStates.Visible;
             }

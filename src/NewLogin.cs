@@ -30,10 +30,10 @@ namespace Belrano
             ActionBar.SetDisplayHomeAsUpEnabled(true) ;
             this.SetContentView(Resource.Layout.NewLogin);
             Button buttonlogin = FindViewById<Button>(Resource.Id.ButtonLogin);
-            Button butReister = FindViewById<Button>(Resource.Id.ButtonRegiter);
+            Button butRegister = FindViewById<Button>(Resource.Id.ButtonRegiter);
             Typeface tfd = global::Android.Graphics.Typeface.CreateFromAsset(global::Android.App.Application.Context.Assets, "fonts/GE_Dinar_Two_Medium.otf");
          
-            butReister.SetTypeface(tfd, TypefaceStyle.Normal);
+            butRegister.SetTypeface(tfd, TypefaceStyle.Normal);
             buttonlogin.SetTypeface(tfd,TypefaceStyle.Normal);
             TextView txtForgot = FindViewById<TextView>(Resource.Id.textView5);
             txtForgot.SetTypeface(tfd, TypefaceStyle.Normal);
@@ -46,7 +46,7 @@ namespace Belrano
                 StartActivityForResult(intent, 1);
 
             };
-            butReister.Click += delegate
+            butRegister.Click += delegate
             {
                 Android.Net.Uri uri = Android.Net.Uri.Parse("http://www.daily-register.example/mobile/register.aspx");
 

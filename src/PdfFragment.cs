@@ -73,8 +73,8 @@ namespace Belrano
             BindPdf("0");
             progress.Visibility = ViewStates.Invisible;
             staticvariable.AddCurrentArchiveDate(staticvariable.CurrentDate);
-            Android.Graphics.Typeface tf33 = Android.Graphics.Typeface.CreateFromAsset(Android.App.Application.Context.Assets, "fonts/GE_Dinar_Two_Medium.otf");
-            btnSelectDate.SetTypeface(tf33,Android.Graphics.TypefaceStyle.Normal);
+            Android.Graphics.Typeface tf = Android.Graphics.Typeface.CreateFromAsset(Android.App.Application.Context.Assets, "fonts/GE_Dinar_Two_Medium.otf");
+            btnSelectDate.SetTypeface(tf,Android.Graphics.TypefaceStyle.Normal);
             btnSelectDate.Click += DateSelect_OnClick;
             archiveDate.Text = _currentdate;
             archivethumb.Click += (sender, e) =>

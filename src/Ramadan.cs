@@ -49,7 +49,7 @@ namespace Belrano
             txtOptnHead.SetTypeface(tfd, TypefaceStyle.Normal);
             txtMainhead.SetTypeface(tfd, TypefaceStyle.Normal);
             LoadSurvey();
-            surveyList.ItemClick += OnlistItemClick1;
+            surveyList.ItemClick += OnlistItemClick;
         }
         public async void LoadSurvey()
         {
@@ -100,7 +100,7 @@ namespace Belrano
             });
         }
 
-        protected void OnlistItemClick1(object sender, AdapterView.ItemClickEventArgs e)
+        protected void OnlistItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
 
             staticvariable.AddSurveyObject(listsurvey[e.Position]);

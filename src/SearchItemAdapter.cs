@@ -2,7 +2,7 @@
  * Binds a list of clsData items to rows of the listdetailstory layout, one row per item. GetView
  * reuses or inflates a row, then fills in the headline in a font loaded from the app assets, the
  * date in long form, and the image through clsLogic.BindImages. Each call also passes the
- * headlines of all items, each after ", ", to staticvariable.AddGustureHeading. AddPlayImage is
+ * headlines of all items, each after ", ", to staticvariable.AddGestureHeading. AddPlayImage is
  * a separate helper that asks Service for a status and uses it to show or hide a given image.
  */
 using System;
@@ -133,7 +133,7 @@ namespace Belrano
             Typeface custom_font = Typeface.CreateFromAsset(Android.App.Application.Context.Assets, "fonts/GE_Dinar_Two_Medium.otf");
             title.SetTypeface(custom_font, TypefaceStyle.Normal);
             objLogic.BindImages(img, item.Imagename, position);
-            staticvariable.AddGustureHeading(_gesturehead);
+            staticvariable.AddGestureHeading(_gesturehead);
             return view;
         }
 

@@ -12,18 +12,18 @@ namespace Belrano
 {
     public class ServiceAPI
     {
-        string _baseaddress2 = "http://mobservice.dailypaper.example/";
+        string _baseaddress = "http://mobservice.dailypaper.example/";
         public ServiceAPI() { }
        
 
         public List<Article> GetMainHeadlines()
         {
-            List<Article> vStates = new List<Article>();
+            List<Article> result = new List<Article>();
             try
             {
                 using (var client = new HttpClient())
                 {
-                    client.BaseAddress = new Uri(_baseaddress2);
+                    client.BaseAddress = new Uri(_baseaddress);
                     client.DefaultRequestHeaders.Accept.Clear();
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                     var url = "api/values/GetMainHeadlines/";
@@ -31,17 +31,17 @@ namespace Belrano
                     if (response.IsSuccessStatusCode)
                     {
                         var definition = new List<Article>();
-                        vStates = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
+                        result = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
                     }
                 }
             }
             catch (Exception ex) { }
-            return vStates;
+            return result;
         }
         public async Task<HttpResponseMessage> HttpPost(string Url, StringContent Content)
         {
             
-            using (var client = new HttpClient { BaseAddress = new Uri(_baseaddress2)})
+            using (var client = new HttpClient { BaseAddress = new Uri(_baseaddress)})
             {
                 client.DefaultRequestHeaders.Accept.Clear();
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
@@ -50,7 +50,7 @@ namespace Belrano
         }
         public List<Article> GetSectionNewsBySectionname(string Section)
         {
-            List<Article> vStates = new List<Article>();
+            List<Article> result = new List<Article>();
             try
             {
 
@@ -63,21 +63,21 @@ namespace Belrano
                     if (response.IsSuccessStatusCode)
                     {
                         var definition = new List<Article>();
-                        vStates = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
+                        result = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
                     }
                 }
             }
             catch (Exception ex) { }
-            return vStates;
+            return result;
         }
         public List<Article> GetLatestNews()
         {
-            List<Article> vStates = new List<Article>();
+            List<Article> result = new List<Article>();
             try
             {
                 using (var client = new HttpClient())
                 {
-                    client.BaseAddress = new Uri(_baseaddress2);
+                    client.BaseAddress = new Uri(_baseaddress);
                     client.DefaultRequestHeaders.Accept.Clear();
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                     var url = "api/values/GetLatestNews/";
@@ -85,21 +85,21 @@ namespace Belrano
                     if (response.IsSuccessStatusCode)
                     {
                         var definition = new List<Article>();
-                        vStates = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
+                        result = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
                     }
                 }
             }
             catch (Exception ex) { }
-            return vStates;
+            return result;
         }
         public List<pdf> GetAllpdf()
         {
-            List<pdf> vStates = new List<pdf>();
+            List<pdf> result = new List<pdf>();
             try
             {
                 using (var client = new HttpClient())
                 {
-                    client.BaseAddress = new Uri(_baseaddress2);
+                    client.BaseAddress = new Uri(_baseaddress);
                     client.DefaultRequestHeaders.Accept.Clear();
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                     var url = "api/values/GetAllPdf/";
@@ -107,21 +107,21 @@ namespace Belrano
                     if (response.IsSuccessStatusCode)
                     {
                         var definition = new List<pdf>();
-                        vStates = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
+                        result = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
                     }
                 }
             }
             catch (Exception ex) { }
-            return vStates;
+            return result;
         }
         public List<Article> GetAllWriters()
         {
-            List<Article> vStates = new List<Article>();
+            List<Article> result = new List<Article>();
             try
             {
                 using (var client = new HttpClient())
                 {
-                    client.BaseAddress = new Uri(_baseaddress2);
+                    client.BaseAddress = new Uri(_baseaddress);
                     client.DefaultRequestHeaders.Accept.Clear();
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                     var url = "api/values/GetAllWriters/";
@@ -129,21 +129,21 @@ namespace Belrano
                     if (response.IsSuccessStatusCode)
                     {
                         var definition = new List<Article>();
-                        vStates = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
+                        result = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
                     }
                 }
             }
             catch (Exception ex) { }
-            return vStates;
+            return result;
         }
         public List<Article> GetRelatedWriterArticle(string Articleid)
         {
-            List<Article> vStates = new List<Article>();
+            List<Article> result = new List<Article>();
             try
             {
                 using (var client = new HttpClient())
                 {
-                    client.BaseAddress = new Uri(_baseaddress2);
+                    client.BaseAddress = new Uri(_baseaddress);
                     client.DefaultRequestHeaders.Accept.Clear();
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                     var url = "api/values/GetRelatedWriterArticle/";
@@ -152,21 +152,21 @@ namespace Belrano
                     if (response.IsSuccessStatusCode)
                     {
                         var definition = new List<Article>();
-                        vStates = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
+                        result = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
                     }
                 }
             }
             catch (Exception ex) { }
-            return vStates;
+            return result;
         }
         public Android.App.Result InsertDeviceToken(string Token, string Flag)
         {
-            Android.App.Result vStates = Android.App.Result.Canceled;
+            Android.App.Result result = Android.App.Result.Canceled;
             try
             {
                 using (var client = new HttpClient())
                 {
-                    client.BaseAddress = new Uri(_baseaddress2);
+                    client.BaseAddress = new Uri(_baseaddress);
                     client.DefaultRequestHeaders.Accept.Clear();
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                     var url = "api/values/InsertDeviceToken/";
@@ -175,21 +175,21 @@ namespace Belrano
                     if (response.IsSuccessStatusCode)
                     {
                         Android.App.Result RetVal = Android.App.Result.Canceled;
-                        vStates = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, RetVal);
+                        result = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, RetVal);
                     }
                 }
             }
             catch (Exception ex) { }
-            return vStates;
+            return result;
         }
         public List<Section> GetActiveSections()
         {
-            List<Section> vStates = new List<Section>();
+            List<Section> result = new List<Section>();
             try
             {
                 using (var client = new HttpClient())
                 {
-                    client.BaseAddress = new Uri(_baseaddress2);
+                    client.BaseAddress = new Uri(_baseaddress);
                     client.DefaultRequestHeaders.Accept.Clear();
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                     var url = "api/values/GetActiveSections/";
@@ -197,21 +197,21 @@ namespace Belrano
                     if (response.IsSuccessStatusCode)
                     {
                         var definition = new List<Section>();
-                        vStates = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
+                        result = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
                     }
                 }
             }
             catch (Exception ex) { }
-            return vStates;
+            return result;
         }
         public Article GetLatestNewsDetails(string Newsid)
         {
-            Article vStates = new Article();
+            Article result = new Article();
             try
             {
                 using (var client = new HttpClient())
                 {
-                    client.BaseAddress = new Uri(_baseaddress2);
+                    client.BaseAddress = new Uri(_baseaddress);
                     client.DefaultRequestHeaders.Accept.Clear();
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                     var url = "api/values/GetLatestNewsDetails/";
@@ -220,21 +220,21 @@ namespace Belrano
                     if (response.IsSuccessStatusCode)
                     {
                         var definition = new Article();
-                        vStates = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
+                        result = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
                     }
                 }
             }
             catch (Exception ex) { }
-            return vStates;
+            return result;
         }
         public List<Video> GetVideos()
         {
-            List<Video> vStates = new List<Video>();
+            List<Video> result = new List<Video>();
             try
             {
                 using (var client = new HttpClient())
                 {
-                    client.BaseAddress = new Uri(_baseaddress2);
+                    client.BaseAddress = new Uri(_baseaddress);
                     client.DefaultRequestHeaders.Accept.Clear();
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                     var url = "api/values/GetAllVideos/";
@@ -242,21 +242,21 @@ namespace Belrano
                     if (response.IsSuccessStatusCode)
                     {
                         var definition = new List<Video>();
-                        vStates = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
+                        result = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
                     }
                 }
             }
             catch (Exception ex) { }
-            return vStates;
+            return result;
         }
         public pdf GetPdfBydate(string Folderdate)
         {
-            pdf vStates = new pdf();
+            pdf result = new pdf();
             try
             {
                 using (var client = new HttpClient())
                 {
-                    client.BaseAddress = new Uri(_baseaddress2);
+                    client.BaseAddress = new Uri(_baseaddress);
                     client.DefaultRequestHeaders.Accept.Clear();
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                     var url = "api/values/GetPdfBydate/";
@@ -265,12 +265,12 @@ namespace Belrano
                     if (response.IsSuccessStatusCode)
                     {
                         var definition = new pdf();
-                        vStates = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
+                        result = JsonConvert.DeserializeAnonymousType(response.Content.ReadAsStringAsync().Result, definition);
                     }
                 }
             }
             catch (Exception ex) { }
-            return vStates;
+            return result;
         }
     }
 }

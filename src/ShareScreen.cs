@@ -90,15 +90,15 @@ namespace Belrano
                 }
                 else
                 {
-                    AlertDialog.Builder alert2 = new AlertDialog.Builder(this);
-                    alert2.SetTitle("Network");
-                    alert2.SetMessage("No Network");
-                    alert2.SetCancelable(false);
-                    alert2.SetPositiveButton("OK", (senderAlert, args) =>
+                    AlertDialog.Builder alert = new AlertDialog.Builder(this);
+                    alert.SetTitle("Network");
+                    alert.SetMessage("No Network");
+                    alert.SetCancelable(false);
+                    alert.SetPositiveButton("OK", (senderAlert, args) =>
                     {
                         Finish();
                     });
-                    alert2.Show();
+                    alert.Show();
                 }
             };
             btnTwitter.Click += delegate
@@ -110,7 +110,7 @@ namespace Belrano
                     _hashtag = "#" + _item.HashTag.Trim();
                     string Link = _hashtag + _item.UserId.Trim() + _item.OptnAns.Trim() + " " + _item.Link;
 
-                    var tweetapplictaion = "twi";
+                    var tweetapplication = "twi";
                     Intent sharingIntent = new Intent(Intent.ActionSend);
                     sharingIntent.SetType("text/plain");
                     sharingIntent.PutExtra(Intent.ExtraText, Link);
@@ -119,8 +119,8 @@ namespace Belrano
                     {
                         foreach (var info in resInfo)
                         {
-                            if (info.ActivityInfo.PackageName.ToLower().Contains(tweetapplictaion)
-                                    || info.ActivityInfo.Name.ToLower().Contains(tweetapplictaion))
+                            if (info.ActivityInfo.PackageName.ToLower().Contains(tweetapplication)
+                                    || info.ActivityInfo.Name.ToLower().Contains(tweetapplication))
                             {
                                 sharingIntent.SetPackage(info.ActivityInfo.PackageName);
                                 tweetFoundApp = true;
@@ -136,15 +136,15 @@ namespace Belrano
                 }
                 else
                 {
-                    AlertDialog.Builder alert2 = new AlertDialog.Builder(this);
-                    alert2.SetTitle("Network");
-                    alert2.SetMessage("No Network");
-                    alert2.SetCancelable(false);
-                    alert2.SetPositiveButton("OK", (senderAlert, args) =>
+                    AlertDialog.Builder alert = new AlertDialog.Builder(this);
+                    alert.SetTitle("Network");
+                    alert.SetMessage("No Network");
+                    alert.SetCancelable(false);
+                    alert.SetPositiveButton("OK", (senderAlert, args) =>
                     {
                         Finish();
                     });
-                    alert2.Show();
+                    alert.Show();
                 }
             };
         }

@@ -75,14 +75,14 @@ namespace Belrano
 
             this._gesturehead = string.Concat(this._list.ConvertAll(x => ", " + x.Title));
 
-            var iamgeView = view.FindViewById<ImageView>(Resource.Id.image);
+            var imageView = view.FindViewById<ImageView>(Resource.Id.image);
             view.FindViewById<TextView>(Resource.Id.Title).Text = objcontent.Title;
 
             Typeface tf_medium = Typeface.CreateFromAsset(Application.Context.Assets, "fonts/GE_Dinar_Two_Medium.otf");
             view.FindViewById<TextView>(Resource.Id.Title).SetTypeface(tf_medium, TypefaceStyle.Normal);
-            this.objLogic.BindImages(iamgeView, objcontent.Image, position);
+            this.objLogic.BindImages(imageView, objcontent.Image, position);
 
-            staticvariable.AddGustureHeading(this._gesturehead);
+            staticvariable.AddGestureHeading(this._gesturehead);
             return view;
         }
 

@@ -37,18 +37,18 @@ namespace Belrano
 
         private Android.Widget.EditText _inputSearch;
 
-        async Task<List<Video>> GetLatestNews_Service()
+        async Task<List<Video>> GetVideos_Service()
         {
             return await Task.Run(() => {
-                ServiceAPI moviesAsync = new ServiceAPI();
-                return moviesAsync.GetVideos();
+                ServiceAPI vservice = new ServiceAPI();
+                return vservice.GetVideos();
             });
         }
-        public async void BindLatestNews()
+        public async void BindVideos()
         {
             if (objLogic.DetectNetwork(this))
             {
-                listcontent = await GetLatestNews_Service();
+                listcontent = await GetVideos_Service();
                 adapterContent = new VideoItemAdapter(this, listcontent);
                 contentList .Adapter = adapterContent;
                 RunOnUiThread((new Java.Lang.Runnable(() =>
@@ -62,13 +62,13 @@ namespace Belrano
                 contentList.OnRefreshCompleted();
             }
         }
-        private void LatestNewsBind()
+        private void VideosBind()
         {
             _txtMainHead.SetText(Resource.String.lblMainVideos);
 
             RunOnUiThread(() =>
             {
-                BindLatestNews();
+                BindVideos();
             });
         }
         public override bool OnOptionsItemSelected(IMenuItem item)
@@ -99,24 +99,24 @@ namespace Belrano
             SetContentView(Resource.Layout.Layoutvideolist);
             // contentlist
             contentList = FindViewById<PullToRefresharp.Android.Widget.ListView>(Resource.Id.contentList);
-            contentList.ItemClick += new EventHandler<ItemClickEventArgs>(OnlistItemClick1);
+            contentList.ItemClick += new EventHandler<ItemClickEventArgs>(OnlistItemClick);
             contentList.RefreshActivated += RefreshActivatedMain;
 
             View header = LayoutInflater.Inflate(Resource.Layout.Pagetitlelayout, null);
             _txtMainHead = header.FindViewById<Android.Widget.TextView>(Resource.Id.txtPageTitle);
             contentList.AddHeaderView(header);
 
-            LatestNewsBind();
+            VideosBind();
         }
 
         private void RefreshActivatedMain(object sender, EventArgs args)
         {
             RunOnUiThread(() =>
             {
-                LatestNewsBind();
+                VideosBind();
             });
         }
-        protected void OnlistItemClick1(object sender, ItemClickEventArgs e)
+        protected void OnlistItemClick(object sender, ItemClickEventArgs e)
         {
             if (e.Position != 0)
             {

@@ -111,7 +111,7 @@ namespace Belrano
             this._item = staticvariable.writerNewsObject;
             this.SetContentView(Resource.Layout.WriterDetails);
             this.listRelated = this.FindViewById<ListView>(Resource.Id.listRelated);
-            this.listRelated.ItemClick += this.OnlistItemClick1;
+            this.listRelated.ItemClick += this.OnlistItemClick;
             this.newsImg = this.FindViewById<ImageView>(Resource.Id.newsImage);
             this.txtheading = this.FindViewById<TextView>(Resource.Id.newsTitle);
             this.txtnewsdate = this.FindViewById<TextView>(Resource.Id.newsDate);
@@ -139,7 +139,7 @@ namespace Belrano
             this.txtdescription.Text = Content.Description;
         }
 
-        protected void OnlistItemClick1(object sender, AdapterView.ItemClickEventArgs e)
+        protected void OnlistItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
             this._item = this.listWriter[e.Position];
             this.UpdateContent(this._item);

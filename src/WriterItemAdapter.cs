@@ -89,7 +89,7 @@ namespace Belrano
             view.FindViewById<TextView>(Resource.Id.txtWritertitle).SetTypeface(tf, TypefaceStyle.Normal);
             view.FindViewById<TextView>(Resource.Id.txtWriteritems).SetTypeface(tf, TypefaceStyle.Normal);
             objLogic.BindImages(_logo, item.Image, position);
-            staticvariable.AddGustureHeading(_gesturehead);
+            staticvariable.AddGestureHeading(_gesturehead);
             return view;
         }
         private Bitmap GetImageBitmapFromUrl(string url)

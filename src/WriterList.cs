@@ -26,7 +26,7 @@ namespace Belrano
         private EditText _inputSearch;
 
 
-        private async Task<List<Article>> GetAllwiters_Service()
+        private async Task<List<Article>> GetAllWriters_Service()
         {
             return await Task.Run(
                        () =>
@@ -41,7 +41,7 @@ namespace Belrano
 
             if (objLogic.DetectNetwork(this))
             {
-                this.listcontent = await this.GetAllwiters_Service();
+                this.listcontent = await this.GetAllWriters_Service();
                 this.adapterContent = new WriterItemAdapter(this, this.listcontent);
                 this.contentList.Adapter = this.adapterContent;
 
@@ -84,7 +84,7 @@ namespace Belrano
             this.SetContentView(Resource.Layout.MenuList);
 
             this.contentList = this.FindViewById<PullToRefresharp.Android.Widget.ListView>(Resource.Id.menuList);
-            this.contentList.ItemClick += this.OnlistItemClick1;
+            this.contentList.ItemClick += this.OnlistItemClick;
             this.contentList.RefreshActivated += this.RefreshActivatedMain;
 
 
@@ -100,7 +100,7 @@ namespace Belrano
             this.RunOnUiThread(() => { this.BindWriter(); });
         }
 
-        protected void OnlistItemClick1(object sender, AdapterView.ItemClickEventArgs e)
+        protected void OnlistItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
             int position = e.Position;
             if (position != 0)

@@ -74,7 +74,7 @@ namespace Belrano
             view.FindViewById<TextView>(Resource.Id.newsTitle).SetTypeface(tf_medium, TypefaceStyle.Normal);
             view.FindViewById<TextView>(Resource.Id.newsDesc).SetTypeface(tf_medium, TypefaceStyle.Normal);
 
-            staticvariable.AddGustureHeading(this._gesturehead);
+            staticvariable.AddGestureHeading(this._gesturehead);
             return view;
         }
 

@@ -73,29 +73,29 @@ namespace Belrano
 
         public DataTable GetSurvey(string Campaignid)
         {
-            DataSet empdata = new DataSet();
+            DataSet ds = new DataSet();
 
             HttpWebRequest req = (HttpWebRequest)WebRequest.Create(
                      "http://203.0.113.10/service1.svc/GetSurvey/" + Campaignid);
 
             req.ContentType = "text/xml";
-            HttpWebResponse twitterResponse = (HttpWebResponse)req.GetResponse();
-            if (twitterResponse.StatusCode == HttpStatusCode.OK)
+            HttpWebResponse response = (HttpWebResponse)req.GetResponse();
+            if (response.StatusCode == HttpStatusCode.OK)
             {
                 XmlDocument xmlDoc = new XmlDocument();
-                XmlReader responseStream = new XmlTextReader(twitterResponse.GetResponseStream()) { DtdProcessing = DtdProcessing.Prohibit };
-                xmlDoc.Load(responseStream);
+                XmlReader reader = new XmlTextReader(response.GetResponseStream()) { DtdProcessing = DtdProcessing.Prohibit };
+                xmlDoc.Load(reader);
                 StringReader stream = new StringReader(xmlDoc.InnerXml);
-                empdata.ReadXml(stream);
-                empdata.AcceptChanges();
-                responseStream.Close();
+                ds.ReadXml(stream);
+                ds.AcceptChanges();
+                reader.Close();
             }
 
             DataTable dtsurvey = new DataTable();
-            if (empdata.Tables["survey"] != null)
+            if (ds.Tables["survey"] != null)
             {
 
-                dtsurvey = empdata.Tables["survey"];
+                dtsurvey = ds.Tables["survey"];
 
             }
             return dtsurvey;
@@ -103,29 +103,29 @@ namespace Belrano
 
         public DataTable GetSurveyOPT(string Campaignid)
         {
-            DataSet empdata = new DataSet();
+            DataSet ds = new DataSet();
 
             HttpWebRequest req = (HttpWebRequest)WebRequest.Create(
                      "http://203.0.113.10/service1.svc/GetSurveyoption/" + Campaignid);
 
             req.ContentType = "text/xml";
-            HttpWebResponse twitterResponse = (HttpWebResponse)req.GetResponse();
-            if (twitterResponse.StatusCode == HttpStatusCode.OK)
+            HttpWebResponse response = (HttpWebResponse)req.GetResponse();
+            if (response.StatusCode == HttpStatusCode.OK)
             {
                 XmlDocument xmlDoc = new XmlDocument();
-                XmlReader responseStream = new XmlTextReader(twitterResponse.GetResponseStream()) { DtdProcessing = DtdProcessing.Prohibit };
-                xmlDoc.Load(responseStream);
+                XmlReader reader = new XmlTextReader(response.GetResponseStream()) { DtdProcessing = DtdProcessing.Prohibit };
+                xmlDoc.Load(reader);
                 StringReader stream = new StringReader(xmlDoc.InnerXml);
-                empdata.ReadXml(stream);
-                empdata.AcceptChanges();
-                responseStream.Close();
+                ds.ReadXml(stream);
+                ds.AcceptChanges();
+                reader.Close();
             }
 
             DataTable dtsurvey = new DataTable();
-            if (empdata.Tables["surveyopt"] != null)
+            if (ds.Tables["surveyopt"] != null)
             {
 
-                dtsurvey = empdata.Tables["surveyopt"];
+                dtsurvey = ds.Tables["surveyopt"];
 
             }
             return dtsurvey;

@@ -7,7 +7,7 @@ namespace Belrano
     {
         public static string CurrentDate { get; private set; } = "0";
         public static string CurrentArchiveDate { get; private set; } = "0";
-        public static string GustureHeading { get; private set; } = "";
+        public static string GestureHeading { get; private set; } = "";
         public static Article NewsObject { get; private set; }
         public static Article writerNewsObject { get; private set; }
         public static SurveyOPt SurveyObject { get; private set; }
@@ -22,9 +22,9 @@ namespace Belrano
             CurrentArchiveDate = date;
         }
 
-        public static void AddGustureHeading(string heading)
+        public static void AddGestureHeading(string heading)
         {
-            GustureHeading = heading;
+            GestureHeading = heading;
         }
 
         public static void AddNewsObject(Article news)

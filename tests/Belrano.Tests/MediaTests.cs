@@ -37,7 +37,7 @@ namespace Belrano.Tests
                     Enumerable.Range(0, list.Rows.Count).Select(i => Picture(list, i, Resource.Id.imghighlight)));
                 list.Adapter.NotifyDataSetChanged();
                 phone.Device.RunUntilIdle();
-                Assert.Equal(string.Concat(Enumerable.Range(0, list.Rows.Count).Select(i => ", " + Row(list, i, Resource.Id.title))), staticvariable.GustureHeading);
+                Assert.Equal(string.Concat(Enumerable.Range(0, list.Rows.Count).Select(i => ", " + Row(list, i, Resource.Id.title))), staticvariable.GestureHeading);
             }
         }
 
@@ -162,7 +162,7 @@ namespace Belrano.Tests
                 var related = phone.View<ListView>("listRelated");
                 Assert.Equal(new[] { "التعليم أولا", "A word on public transport" },
                     Enumerable.Range(0, related.Rows.Count).Select(i => Row(related, i, Resource.Id.newsTitle)));
-                Assert.Equal(", التعليم أولا, A word on public transport", staticvariable.GustureHeading);
+                Assert.Equal(", التعليم أولا, A word on public transport", staticvariable.GestureHeading);
                 phone.Do("menu Share");
                 var share = Assert.Single(phone.Device.Outside);
                 Assert.Equal(Intent.ActionSend, share.Action);
