@@ -96,10 +96,10 @@ namespace Belrano
             {
                 RunOnUiThread(() =>
                 {
-                    var bytesReceived = Double.Parse(e.BytesReceived.ToString());
-                    var totalBytes = Double.Parse(e.TotalBytesToReceive.ToString());
+                    double bytesReceived = e.BytesReceived;
+                    double totalBytes = e.TotalBytesToReceive;
                     var progressPercent = Convert.ToInt32(bytesReceived / totalBytes * 100);
-                    progress.Progress = Convert.ToInt32(progressPercent);
+                    progress.Progress = progressPercent;
                 });
             }
 
@@ -167,9 +167,7 @@ namespace Belrano
                         return;
                     }
                     var bytes = e.Result; // get the downloaded data
-                    string doc = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal); // get the downloads folder and the path to the file
                     String savedFileName = "Belrano" + staticvariable.CurrentArchiveDate + ".pdf";
-                    string localFilename = System.IO.Path.Combine(doc, savedFileName);
                     System.IO.Stream localWriteStream = OpenFileOutput(savedFileName, FileCreationMode.Private);
 
                     localWriteStream.Write(bytes, 0, bytes.GetLength(0));

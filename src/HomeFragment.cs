@@ -50,10 +50,6 @@ namespace Belrano
                 {
                     ServiceAPI vservice = new ServiceAPI();
                     List<Article> items = vservice.GetMainHeadlines();
-                    activity.RunOnUiThread(() =>
-                    {
-                        int vcount = items.Count;
-                    });
                     var adapter = new LatestItemAdapter(activity, items);
                     activity.RunOnUiThread(
                     new Java.Lang.Runnable(() =>

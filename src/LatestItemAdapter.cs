@@ -57,7 +57,7 @@ namespace Belrano
         {
             string status = (await GetStatus(NewsId)).Trim().Split(',')[0];
 
-            if (status.ToString() != "0")
+            if (status != "0")
             {
                 imgplay.Visibility = ViewStates.Visible;
             }
@@ -72,7 +72,6 @@ namespace Belrano
             View view;
             Article obj = _list[position];
             int ImgFlg = obj.ImgFlag;
-            int Viewtype = GetItemViewType(position);
             if (convertView == null)
             {
                 view = context.LayoutInflater.Inflate(Resource.Layout.Latesttemplate, null);

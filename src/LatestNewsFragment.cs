@@ -49,10 +49,6 @@ namespace Belrano
                 {
                     ServiceAPI vservice = new ServiceAPI();
                     List<Article> items = vservice.GetLatestNews();
-                    activity.RunOnUiThread(() =>
-                    {
-                        int vcount = items.Count;
-                    });
                     var adapter = new LatestItemAdapter(activity, items);
                     activity.RunOnUiThread(
                     new Java.Lang.Runnable(() =>

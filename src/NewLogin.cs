@@ -23,7 +23,7 @@ namespace Belrano
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            RequestWindowFeature(WindowFeatures.ActionBar | WindowFeatures.ActionBar);
+            RequestWindowFeature(WindowFeatures.ActionBar);
             ActionBar.SetDisplayShowTitleEnabled(false);
           
             ActionBar.NavigationMode = ActionBarNavigationMode.Standard;

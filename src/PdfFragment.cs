@@ -118,7 +118,7 @@ namespace Belrano
                         imageTouch = 0;
                         return;
                     }
-                    var bytes = (byte[])e.Result;
+                    var bytes = e.Result;
                     string path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
                     string downloadFilename = "Belrano" + _item.Articledate + ".pdf";
                     string localFilename = System.IO.Path.Combine(path, downloadFilename);

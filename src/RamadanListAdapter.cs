@@ -43,7 +43,6 @@ namespace Belrano
             objLogic = new clsLogic();
             View view;
             SurveyOPt obj = _list[position];
-            int Viewtype = GetItemViewType(position);
             if (convertView == null)
             {
                 view = context.LayoutInflater.Inflate(Resource.Layout.RamadanListItem, null);

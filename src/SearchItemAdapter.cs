@@ -85,7 +85,7 @@ namespace Belrano
             // the image, while "0,5" hides it. An empty reply gives "", which is not "0", so the
             // image shows. Invisible still keeps the image's space in the row.
             string status = (await GetStatus(NewsId)).Trim().Split(',')[0];
-            if (status.ToString() != "0")
+            if (status != "0")
             {
                 imgplay.Visibility = ViewStates.Visible;
             }
@@ -98,7 +98,6 @@ namespace Belrano
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
             objLogic = new clsLogic();
-            int type = GetItemViewType(position);
 
             View view;
             // A non-null convertView is a recycled row, so its title, date and image are

@@ -53,10 +53,6 @@ namespace Belrano
                 {
                     ServiceAPI vservice = new ServiceAPI();
                     List<Article> items = vservice.GetSectionNewsBySectionname(_sectionid);
-                    activity.RunOnUiThread(() =>
-                    {
-                        int vcount = items.Count;
-                    });
                     var adapter = new LatestItemAdapter(activity, items);
                     activity.RunOnUiThread(
                     new Java.Lang.Runnable(() =>

@@ -76,7 +76,6 @@ namespace Belrano
             request.ContentType = "application/xml";
             HttpWebResponse response;
             response = (HttpWebResponse)request.GetResponse();
-            var statusCode = response.StatusCode;
             response.Close();
         }
 
@@ -559,7 +558,6 @@ namespace Belrano
             request.ContentType = "application/xml";
             HttpWebResponse response;
             response = (HttpWebResponse)request.GetResponse();
-            var statusCode = response.StatusCode;
             response.Close();
         }
 

@@ -6,7 +6,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using EvsaVik.classes;
-using System.Text;
 
 namespace Belrano
 {

@@ -20,7 +20,7 @@ namespace Belrano
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
-            RequestWindowFeature(WindowFeatures.ActionBar | WindowFeatures.ActionBar);
+            RequestWindowFeature(WindowFeatures.ActionBar);
 
             SetContentView(Resource.Layout.TakeOver);
             _param = Intent.GetStringExtra(name: "param") ?? "0";

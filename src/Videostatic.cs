@@ -24,9 +24,9 @@ namespace Belrano
 
             this._param = this.Intent.GetStringExtra("param") ?? "0,0,0";
             var command = this._param.Split(',');
-            this._isyoutube = command[1].ToString();
-            this._campid = command[2].ToString();
-            this._videoid = command[0].ToString();
+            this._isyoutube = command[1];
+            this._campid = command[2];
+            this._videoid = command[0];
 
             this.RequestedOrientation = ScreenOrientation.Landscape;
 

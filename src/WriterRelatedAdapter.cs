@@ -52,7 +52,6 @@ namespace Belrano
         {
             this.objLogic = new clsLogic();
 
-            this.GetItemViewType(position);
             View view;
             if (convertView == null)
             {

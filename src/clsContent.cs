@@ -39,12 +39,10 @@ namespace Belrano
             clsData objData = new clsData();
             int iCount_News = 3;
 
-            DataSet objds = new DataSet();
-            objds = objService.GetMainNews();
+            DataSet objds = objService.GetMainNews();
             if (objds.Tables.Count > 0)
             {
-                DataTable dt = new DataTable();
-                dt = objds.Tables["news"];
+                DataTable dt = objds.Tables["news"];
                 iCount_News = Math.Min(iCount_News, dt.Rows.Count);
                 string imageName = objds.Tables["news1"].Rows[0]["imagename"].ToString();
                 int rowcount = dt.Rows.Count;
@@ -138,9 +136,7 @@ namespace Belrano
         {
             List<clsWriterData> data = new List<clsWriterData>();
 
-            DataTable dt = new DataTable();
-            
-            dt = objService.GetAllWriters();
+            DataTable dt = objService.GetAllWriters();
             for (int count = 0; count < dt.Rows.Count; count++)
             {
                 clsWriterData objData = new clsWriterData();
@@ -162,9 +158,7 @@ namespace Belrano
         {
             List<clsWriterData> data = new List<clsWriterData>();
 
-            DataTable dt = new DataTable();
-
-            dt = objService.GetAllWriters();
+            DataTable dt = objService.GetAllWriters();
             if (dt.Rows.Count > 0)
             {
                 objdb.DeleteOldWriterNews();
@@ -234,9 +228,7 @@ namespace Belrano
         {
             List<clsData> data = new List<clsData>();
 
-            DataTable dt = new DataTable();
-
-            dt = objService.GetSectionNews(SectionId);
+            DataTable dt = objService.GetSectionNews(SectionId);
             if (dt.Rows.Count > 0)
             {
                 objdb.DeleteOldOtherNews(SectionId);
@@ -323,7 +315,7 @@ namespace Belrano
                 objData.Isimage = 1;
                 objData.NewsID = dt.Rows[count]["newsid"].ToString();
                 objData.NewsUid = dt.Rows[count]["link"].ToString();
-                objData.PageNumber = Convert.ToInt32(count + 1);
+                objData.PageNumber = count + 1;
                 data.Add(objData);
             }
             return data;
@@ -332,10 +324,8 @@ namespace Belrano
         public List<clsData> LatestNews_Service()
         {
             List<clsData> data = new List<clsData>();
-            DataTable dt = new DataTable();
-            dt = objService.GetLatestNews().Tables["news"];
-            DataTable dt1 = new DataTable();
-            dt1 = objService.GetLatestNews().Tables["news1"];
+            DataTable dt = objService.GetLatestNews().Tables["news"];
+            DataTable dt1 = objService.GetLatestNews().Tables["news1"];
             string sServicePath = "logo.png";
 
             if (dt1.Rows.Count > 0)
@@ -432,10 +422,8 @@ namespace Belrano
         public clsData LatestNewsDetails_Service(string NewsId)
         {
             clsData data = new clsData();
-            DataTable dt = new DataTable();
-            dt = objService.GetLatestNews().Tables["news"];
-            DataTable dt1 = new DataTable();
-            dt1 = objService.GetLatestNews().Tables["news1"];
+            DataTable dt = objService.GetLatestNews().Tables["news"];
+            DataTable dt1 = objService.GetLatestNews().Tables["news1"];
             string sServicePath = "logo.png";
 
             if (dt1.Rows.Count > 0)
@@ -485,42 +473,42 @@ namespace Belrano
                 if (i == 1)
                 {
                     obj.Heading = "الرئيسية";
-                    obj.ID = (i).ToString();
+                    obj.ID = i.ToString();
                 }
                 else if (i == 2)
                 {
                     obj.Heading = "عن الصحيفة";
-                    obj.ID = (i).ToString();
+                    obj.ID = i.ToString();
                 }
                 else if (i == 3)
                 {
                     obj.Heading = "اتصل بنا";
-                    obj.ID = (i).ToString();
+                    obj.ID = i.ToString();
                 }
                 else if (i == 5)
                 {
                     obj.Heading = "الأرشيف";
-                    obj.ID = (i).ToString();
+                    obj.ID = i.ToString();
                 }
                 else if (i == 6)
                 {
                     obj.Heading = "الفيديو";
-                    obj.ID = (i).ToString();
+                    obj.ID = i.ToString();
                 }
                 else if (i == 7)
                 {
                     obj.Heading = "الدليل";
-                    obj.ID = (i).ToString();
+                    obj.ID = i.ToString();
                 }
                 else if (i == 8)
                 {
                     obj.Heading = "كاريكاتير";
-                    obj.ID = (i).ToString();
+                    obj.ID = i.ToString();
                 }
                 else if (i == 9)
                 {
                     obj.Heading = "بحث ";
-                    obj.ID = (i).ToString();
+                    obj.ID = i.ToString();
                 }
                 if (obj.Heading != null)
                 { 
@@ -566,9 +554,7 @@ namespace Belrano
         {
 
             List<clsData> data = new List<clsData>();
-            DataTable dt = new DataTable();
-
-            dt = objService.GetCartoon();
+            DataTable dt = objService.GetCartoon();
             
             if (dt.Rows.Count > 0)
             {
@@ -604,9 +590,7 @@ namespace Belrano
         public List<clsData> GetVideos()
         {
             List<clsData> data = new List<clsData>();
-            DataTable dt = new DataTable();
-
-            dt = objService.GetVideos();
+            DataTable dt = objService.GetVideos();
             if (dt.Rows.Count > 0)
             {
                 for (int count = 0; count < dt.Rows.Count; count++)
@@ -642,8 +626,7 @@ namespace Belrano
         {
 
             List<clsData> data = new List<clsData>();
-            DataTable dt = new DataTable();
-            dt = objService.GetSearchResult(SearchText);
+            DataTable dt = objService.GetSearchResult(SearchText);
             if (dt.Rows.Count > 0)
             {                
                 for (int count = 0; count < dt.Rows.Count; count++)
@@ -676,7 +659,6 @@ namespace Belrano
 
         public string UpdateLastLoginMob()
         {
-            string sresult = "";
             DataTable dt = objdb.GetLoginDetails();
             if (dt.Rows.Count > 0)
             {
@@ -688,7 +670,7 @@ namespace Belrano
                 }                    
             }
 
-            return sresult = "1";
+            return "1";
         }
 
         public List<clsData> MainContentFromServiceForBreakingNews()
@@ -697,12 +679,10 @@ namespace Belrano
             clsData objData = new clsData();
             int iCount_News = 3;
 
-            DataSet objds = new DataSet();
-            objds = objService.GetMainNews();
+            DataSet objds = objService.GetMainNews();
             if (objds.Tables.Count > 0)
             {
-                DataTable dt = new DataTable();
-                dt = objds.Tables["news"];
+                DataTable dt = objds.Tables["news"];
                 iCount_News = Math.Min(iCount_News, dt.Rows.Count);
                 string imageName = objds.Tables["news1"].Rows[0]["imagename"].ToString();
                 int rowcount = dt.Rows.Count;
