@@ -87,7 +87,7 @@ namespace Belrano
                             var v = adapterContent.GetView(i, null, this.listRelated);
                             if (v is ViewGroup)
                             {
-                                v.LayoutParameters = new ViewGroup.LayoutParams(-2, -2);
+                                v.LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
                             }
 
                             v.Measure(0, 0);
