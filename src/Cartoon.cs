@@ -2,7 +2,7 @@
  * Shows a list of cartoons below a fixed heading row. OnCreate sets up the action bar, inflates
  * the layout and adds the header view, then calls BindCartoon. BindCartoon checks connectivity,
  * fetches the items on a worker thread through GetCartoon_Service and hands them to a
- * CartoonItemAdapter. The up arrow closes the screen.
+ * SearchItemAdapter. The up arrow closes the screen.
  */
 using System;
 using Android.App;
