@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Belrano.Tests
 {
-    /// <summary>Jobs 17 to 21 against the backend stand-in.</summary>
+    /// <summary>The local store and the web-service clients against the backend stand-in.</summary>
     public class DataTests
     {
         static readonly string NL = Environment.NewLine;

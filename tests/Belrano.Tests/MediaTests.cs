@@ -22,7 +22,7 @@ namespace Belrano.Tests
             return phone;
         }
 
-        /// <summary>Job 8: the header, then the current date's cartoons, as many as MainActivity stored; drawn again, the headings are handed on once each.</summary>
+        /// <summary>The header, then the current date's cartoons, as many as MainActivity stored; drawn again, the headings are handed on once each.</summary>
         [Fact]
         public void CartoonsShowTheHeaderAndEachCartoonOfTheCurrentDate()
         {
@@ -57,7 +57,7 @@ namespace Belrano.Tests
             }
         }
 
-        /// <summary>Job 9: the videos with their header; pull reloads; row 1 plays the first video in landscape behind a loading dialog; the end closes the player.</summary>
+        /// <summary>The videos with their header; pull reloads; row 1 plays the first video in landscape behind a loading dialog; the end closes the player.</summary>
         [Fact]
         public void VideoListPlaysTheTappedVideoUntilItEnds()
         {
@@ -109,7 +109,7 @@ namespace Belrano.Tests
             }
         }
 
-        /// <summary>Job 10: the url of "url,isyoutube,campid" plays in landscape.</summary>
+        /// <summary>The url of "url,isyoutube,campid" plays in landscape.</summary>
         [Fact]
         public void StaticVideoPlaysTheUrlOfItsParam()
         {
@@ -126,7 +126,7 @@ namespace Belrano.Tests
             }
         }
 
-        /// <summary>Job 11: each writer's newest article under the header; a row opens that article.</summary>
+        /// <summary>Each writer's newest article under the header; a row opens that article.</summary>
         [Fact]
         public void WritersListTheNewestArticlesAndOpenTheTappedOne()
         {
@@ -148,7 +148,7 @@ namespace Belrano.Tests
             }
         }
 
-        /// <summary>Job 12: the article, its writer's other articles, share with its link, up back to the list.</summary>
+        /// <summary>The article, its writer's other articles, share with its link, up back to the list.</summary>
         [Fact]
         public void WriterArticleShowsItsContentRelatedArticlesAndSharesItsLink()
         {
